@@ -1,5 +1,8 @@
 using System.Xml.Serialization;
 
+namespace CLARA_Core
+{
+
 [System.Xml.Serialization.XmlRootAttribute(Namespace = "", IsNullable = false)]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.SerializableAttribute()]
@@ -1806,4 +1809,441 @@ public partial class configurationComputerFirewallExceptions
             this.analyseField = value;
         }
     }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerNeighbourTable
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerDrivers
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerMemoryDump
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerVolatilityConnections
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerVolatilityConsoles
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerVolatilityDrivers
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerVolatilityEnvars
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerVolatilityHandles
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerVolatilityMalFind
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerVolatilityMutex
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerVolatilityProcess
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerVolatilityPscan
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerVolatilityShellBags
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerVolatilityShimCache
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerVolatilitySymLinks
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationComputerDomainController
+{
+
+    private bool analyseField;
+
+    public bool Analyse
+    {
+        get
+        {
+            return this.analyseField;
+        }
+        set
+        {
+            this.analyseField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationSecurity
+{
+
+    private CLARA_Data.configurationSecuritySecurityTemplate securityTemplateField;
+
+    public CLARA_Data.configurationSecuritySecurityTemplate SecurityTemplate
+    {
+        get
+        {
+            return this.securityTemplateField;
+        }
+        set
+        {
+            this.securityTemplateField = value;
+        }
+    }
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationServer
+{
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationSecurityENS
+{
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationActiveDirectory
+{
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationNetwork
+{
+}
+
+[System.ComponentModel.DesignerCategoryAttribute("code")]
+[System.SerializableAttribute()]
+[System.Xml.Serialization.XmlTypeAttribute(AnonymousType = true)]
+[System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "4.0.30319.33440")]
+[System.Diagnostics.DebuggerStepThroughAttribute()]
+public partial class configurationAdditional
+{
+}
 }
