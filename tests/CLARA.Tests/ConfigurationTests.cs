@@ -1,5 +1,3 @@
-using System.IO;
-using System.Xml.Serialization;
 using Xunit;
 
 namespace CLARA.Tests
@@ -17,15 +15,6 @@ namespace CLARA.Tests
             "<Security><SecurityTemplate><Analyse>true</Analyse><TemplateWK10>wk10.inf</TemplateWK10></SecurityTemplate></Security>" +
             "</configuration>";
 
-        static CLARA_Core.configuration Read(string xml)
-        {
-            XmlSerializer serializer = new XmlSerializer(typeof(CLARA_Core.configuration));
-            using (StringReader reader = new StringReader(xml))
-            {
-                return (CLARA_Core.configuration)serializer.Deserialize(reader);
-            }
-        }
-
         static void AssertValues(CLARA_Core.configuration configuration)
         {
             Assert.Equal("2.1", configuration.ConfigurationVersion);
@@ -42,7 +31,7 @@ namespace CLARA.Tests
         [Fact]
         public void ConfigurationFileLoadsAndWritesBackWithEverySection()
         {
-            CLARA_Core.configuration loaded = Read(ConfigurationXml);
+            CLARA_Core.configuration loaded = XmlRoundTrip.Read<CLARA_Core.configuration>(ConfigurationXml);
             AssertValues(loaded);
 
             string xml;

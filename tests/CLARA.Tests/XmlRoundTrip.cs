@@ -8,16 +8,20 @@ namespace CLARA.Tests
     /// </summary>
     static class XmlRoundTrip
     {
-        public static T Run<T>(T value, out string xml)
+        public static T Read<T>(string xml)
         {
-            XmlSerializer serializer = new XmlSerializer(typeof(T));
-            StringWriter writer = new StringWriter();
-            serializer.Serialize(writer, value);
-            xml = writer.ToString();
             using (StringReader reader = new StringReader(xml))
             {
-                return (T)serializer.Deserialize(reader);
+                return (T)new XmlSerializer(typeof(T)).Deserialize(reader);
             }
+        }
+
+        public static T Run<T>(T value, out string xml)
+        {
+            StringWriter writer = new StringWriter();
+            new XmlSerializer(typeof(T)).Serialize(writer, value);
+            xml = writer.ToString();
+            return Read<T>(xml);
         }
     }
 }
